@@ -33,7 +33,7 @@ namespace LongClimbingRope
                     // Applies only when the terrain height at the rope's own position lies between
                     // the trigger's height and the rope top's height. Otherwise the trigger stays
                     // where it was.
-                    if (origin.y < (double) num && this.transform.position.y > (double) num)
+                    if (this.triggerBottom.transform.position.y < (double) num && this.transform.position.y > (double) num)
                     {
                         origin.y = num + 3.5f;
                         this.triggerBottom.transform.position = origin;
