@@ -29,7 +29,7 @@ namespace LongClimbingRope
                 }
                 else
                 {
-                    float num = Terrain.activeTerrain.SampleHeight(this.transform.position);
+                    float num = Terrain.activeTerrain.SampleHeight(this.transform.position) + Terrain.activeTerrain.transform.position.y;
                     // Applies only when the terrain height at the rope's own position lies between
                     // the trigger's height and the rope top's height. Otherwise the trigger stays
                     // where it was.
