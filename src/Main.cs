@@ -29,13 +29,13 @@ namespace LongClimbingRope
                 }
                 else
                 {
-                    float num = Terrain.activeTerrain.SampleHeight(this.transform.position) + Terrain.activeTerrain.transform.position.y;
+                    float terrainHeight = Terrain.activeTerrain.SampleHeight(this.transform.position) + Terrain.activeTerrain.transform.position.y;
                     // Applies only when the terrain height at the rope's own position lies between
                     // the trigger's height and the rope top's height. Otherwise the trigger stays
                     // where it was.
-                    if (this.triggerBottom.transform.position.y < (double) num && this.transform.position.y > (double) num)
+                    if (this.triggerBottom.transform.position.y < (double) terrainHeight && this.transform.position.y > (double) terrainHeight)
                     {
-                        origin.y = num + 3.5f;
+                        origin.y = terrainHeight + 3.5f;
                         this.triggerBottom.transform.position = origin;
                     }
                 }
