@@ -7,7 +7,7 @@ namespace LongClimbingRope
         protected override void setGroundTriggerHeight()
         {
             Vector3 position;
-            if ((int) this.floorLayers == 0)
+            if (this.floorLayers == 0)
             {
                 position = this.triggerBottom.transform.position;
                 // SampleHeight is relative to the terrain's origin, so the terrain's world y is
@@ -22,7 +22,7 @@ namespace LongClimbingRope
                 // hit; the ray reaches 300 units below it.
                 origin.y = this.transform.position.y;
                 RaycastHit raycastHit;
-                if (Physics.Raycast(origin, Vector3.down, out raycastHit, 300f, (int) this.floorLayers))
+                if (Physics.Raycast(origin, Vector3.down, out raycastHit, 300f, this.floorLayers))
                 {
                     origin.y = raycastHit.point.y + 3.5f;
                     this.triggerBottom.transform.position = origin;
@@ -33,7 +33,7 @@ namespace LongClimbingRope
                     // Applies only when the terrain height at the rope's own position lies between
                     // the trigger's height and the rope top's height. Otherwise the trigger stays
                     // where it was.
-                    if (this.triggerBottom.transform.position.y < (double) terrainHeight && this.transform.position.y > (double) terrainHeight)
+                    if (this.triggerBottom.transform.position.y < terrainHeight && this.transform.position.y > terrainHeight)
                     {
                         origin.y = terrainHeight + 3.5f;
                         this.triggerBottom.transform.position = origin;
